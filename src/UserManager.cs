@@ -5,6 +5,7 @@ using System.Xml;
 using System.IO;
 using System.Windows.Forms;
 using System.ServiceModel;
+using System.Globalization;
 
 namespace Miberio
 {
@@ -27,8 +28,8 @@ namespace Miberio
         public void readUsers()
         {
             // Any read failure, including a missing file on first run or a corrupt file, resets to
-            // an empty list and rewrites the file, so existing entries in an unreadable file are
-            // lost.
+            // an empty list and rewrites the file. An unreadable file is first copied to
+            // users.xml.bak, and is left as it is when that copy fails, so its entries are kept.
             try 
             {
                 XmlSerializer s = new XmlSerializer(typeof(UserList));
@@ -42,6 +43,17 @@ namespace Miberio
             }
             catch (Exception) {
                 users = new List<UserDetails>();
+                try
+                {
+                    if (File.Exists(filename))
+                    {
+                        File.Copy(filename, filename + ".bak", true);
+                    }
+                }
+                catch (Exception)
+                {
+                    return;
+                }
                 writeUsers();
             }
 
@@ -207,11 +219,11 @@ namespace Miberio
 
                     if (weight != null)
                     {
-                        d.Weight = (float)Convert.ToDouble(weight.InnerText);
+                        d.Weight = (float)Convert.ToDouble(weight.InnerText, CultureInfo.InvariantCulture);
                     }
                     if (height != null)
                     {
-                        d.Height = (float)Convert.ToDouble(height.InnerText);
+                        d.Height = (float)Convert.ToDouble(height.InnerText, CultureInfo.InvariantCulture);
                     }
 
                     if (useimperial != null)
@@ -233,13 +245,13 @@ namespace Miberio
 
                     if (optimumfev != null)
                     {
-                        d.OptimumFev = (float)Convert.ToDouble(optimumfev.InnerText);
+                        d.OptimumFev = (float)Convert.ToDouble(optimumfev.InnerText, CultureInfo.InvariantCulture);
                     }
 
                     if (optimumpef != null)
                     {
                         // Parsed as a double then truncated toward zero, so "412.9" becomes 412.
-                        d.OptimumPef = (int)Convert.ToDouble(optimumpef.InnerText);
+                        d.OptimumPef = (int)Convert.ToDouble(optimumpef.InnerText, CultureInfo.InvariantCulture);
                     }
   
                     SaveConfig();

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -34,7 +35,17 @@ namespace Miberio.Tests
         [Fact]
         public void MemberDetailsAreRefreshedAndSaved()
         {
-            Store(Member("3", "Old name")).getUserDetails(3);
+            // The service's dot-decimal values are read the same under a comma-decimal culture.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Store(Member("3", "Old name")).getUserDetails(3);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
 
             UserDetails d = new UserManager().getRawUserDetails(3);
             Assert.Equal("Ann", d.Name);

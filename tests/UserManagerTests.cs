@@ -70,6 +70,11 @@ namespace Miberio.Tests
 
             Assert.Empty(new UserManager().ReadConfig());
             Assert.Contains("<UserList", File.ReadAllText(UsersFile));
+            if (content != null)
+            {
+                // The unreadable file's entries are kept beside the rewritten file.
+                Assert.Equal(content, File.ReadAllText(UsersFile + ".bak"));
+            }
             Assert.Equal("", new UserManager().GetUserIdList());
         }
 
